@@ -1,0 +1,2 @@
+using Models.Admin; using Models.User; using System; using System.Collections.Generic; using System.Text;
+namespace Models { public class FormMakerVCListModel { public int Id { set; get; } public DateTimeOffset DateTimeOrginal { set; get; } public string DateTime { set; get; } public bool Managment { set; get; } public bool Checked { set; get; } public int UserId { set; get; } public string User { set; get; } public int FormMakerGetIdParent { set; get; } public IList<TemplateFormMakerListModel> FormMakerList { get; set; } } }

@@ -1,0 +1,2 @@
+using Models.User; using System; using System.Collections.Generic; using System.Text;
+namespace Models { public class FormMakerVCModel { public int FormMakerId { get; set; } public bool Print { get; set; } public string PrintReceiptText { get; set; } public string Status { get; set; } public int TemplateId { get; set; } public int DisplayNumberPc { get; set; } public int DisplayNumberLaptop { get; set; } public int DisplayNumberMobile { get; set; } public int DisplayNumberTablet { get; set; } public virtual ICollection<FormMakerVCListModel> FormList { get; set; } } }

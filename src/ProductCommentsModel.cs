@@ -1,0 +1,2 @@
+using Models.Admin; using System; using System.Collections.Generic; using System.Text;
+namespace Models { public class ProductCommentsModel { public int Id { get; set; } public string Text { get; set; } public string FName { get; set; } public bool Admin { get; set; } public string Email { get; set; } public bool IsNew { get; set; } public bool Show { get; set; } public string DateTime { get; set; } public string ProductTitle { get; set; } public int? ProductId { get; set; } } }

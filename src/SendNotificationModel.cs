@@ -1,0 +1,2 @@
+using System; using System.Collections.Generic; using System.ComponentModel.DataAnnotations; using System.Text;
+namespace Models { public class SendNotificationModel { public string title { set; get; } public string text { set; get; } public string url { set; get; } public string icon { set; get; } public string image { set; get; } public string textbtn { set; get; } public string urlbtn { set; get; } } }

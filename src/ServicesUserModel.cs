@@ -1,0 +1,2 @@
+using Models.Admin; using System; using System.Collections.Generic; using System.ComponentModel.DataAnnotations; using System.Text;
+namespace Models { public class ServicesUserModel { public int Id { get; set; } public int NumberRequest { get; set; } public int Number { get; set; } public string Pictures { get; set; } public string Title { get; set; } public string AmountRial { get; set; } public string AmountTotalRial { get; set; } public string Amount { get; set; } } }

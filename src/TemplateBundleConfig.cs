@@ -1,0 +1,2 @@
+using System; using System.Collections.Generic; using System.Text;
+namespace Models { public class TemplateBundleConfig { public int PlaceHeader { set; get; } public int PlaceFooter { set; get; } public int Place { set; get; } public int AddressBar { set; get; } public bool Form { set; get; } public bool KendoUi { set; get; } public bool DatePicker { set; get; } public bool ReCaptcha { set; get; } public bool Tags { set; get; } public bool Product { set; get; } public bool Content { set; get; } } }

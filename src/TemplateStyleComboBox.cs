@@ -1,0 +1,2 @@
+using Models.Admin; using System; using System.Collections.Generic; using System.Text;
+namespace Models { public class TemplateStyleComboBox { public string Value { get; set; } public string Title { get; set; } public string Group { get; set; } } }

@@ -1,0 +1,14 @@
+namespace Models.User;
+
+public class ContentRelatedUserModel
+{
+	public int Id { get; set; }
+	public string Title { get; set; }
+	public string TitleLink { get; set; }
+	public string Text { get; set; }
+	public bool Favorite { get; set; }
+	public string Section { get; set; }
+	public string SectionTitleLink { get; set; }
+	public int? SectionId { get; set; }
+	public IList<ContentPicturesUserModel> ContentPictures { get; set; }
+}

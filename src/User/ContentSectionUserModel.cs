@@ -1,0 +1,12 @@
+namespace Models.User;
+
+public class ContentSectionUserModel
+{
+	public int Id { get; set; }
+	public string Title { get; set; }
+	public string TextIntro { get; set; }
+	public string IconName { get; set; }
+	public string Logo { get; set; }
+	public int? SliderId { get; set; }
+	public int? ParentId { get; set; }
+}

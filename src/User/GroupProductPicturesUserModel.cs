@@ -1,0 +1,14 @@
+namespace Models.User;
+
+public class GroupProductPicturesUserModel
+{
+	/// <summary>
+	/// Id is a string here, not an int as on the other models.
+	/// </summary>
+	public string Id { get; set; }
+	public string Pictures { get; set; }
+	public string Size { get; set; }
+    public string PicturesWebP { get; set; }
+	public string Video { get; set; }
+	public string Title { get; set; }
+}

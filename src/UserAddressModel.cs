@@ -1,0 +1,2 @@
+using Models.Admin; using System; using System.Collections.Generic; using System.ComponentModel.DataAnnotations; using System.Text;
+namespace Models { public class UserAddressModel { public int? Id { get; set; } [Required(ErrorMessage = "الزامی")] public string Title { get; set; } [Required(ErrorMessage = "الزامی")] public string Address { get; set; } public string PostalCode { get; set; } public string HomeNumber { get; set; } public string CityString { get; set; } [Required(ErrorMessage = "الزامی")] public int City { get; set; } public int? UserId { get; set; } } }

@@ -1,0 +1,2 @@
+using Models.Admin; using System; using System.Collections.Generic; using System.Text;
+namespace Models { public class UserTransactionsEditModel { public int Id { get; set; } public string Amount { get; set; } public string Description { get; set; } public string DateTime { get; set; } public int PaymentGatewayId { get; set; } public int StateId { get; set; } public int TypeId { get; set; } public string RefId { get; set; } public long TrackingNumber { get; set; } public long SaleReferenceId { get; set; } } }

@@ -1,0 +1,2 @@
+using Models.Admin; using System; using System.Collections.Generic; using System.Text;
+namespace Models { public class WarehouseSectionChangeProductModel { public string Features { get; set; } public int SectionId { get; set; } public int Status { get; set; } public int StatusPrice { get; set; } public double Percent { get; set; } public bool PercentBool { get; set; } public long Price { get; set; } public long PricePluse { get; set; } public string TitleProduct { get; set; } public string TitlePrice { get; set; } } }

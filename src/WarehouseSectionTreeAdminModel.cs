@@ -1,0 +1,2 @@
+using Models.Admin; using System; using System.Collections.Generic; using System.Text;
+namespace Models { public class WarehouseSectionTreeAdminModel { public string ParentStart { get; set; } public string ParentEnd { get; set; } public virtual IList<WarehouseSectionTreeListAdminModel> Section { get; set; } } }

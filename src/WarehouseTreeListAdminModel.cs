@@ -1,0 +1,2 @@
+using Models.Admin; using System; using System.Collections.Generic; using System.Text;
+namespace Models { public class WarehouseTreeListAdminModel { public int Id { get; set; } public string Title { get; set; } public string SpecialCode { get; set; } public int? ParentId { get; set; } public virtual ICollection<WarehouseTreeListAdminModel> Children { get; set; } public virtual ICollection<WarehouseTreeListAdminModel> Item { get; set; } } }
