@@ -1,4 +1,3 @@
-using Models.UserContent;
 
 namespace Models.User
 {

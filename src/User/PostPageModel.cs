@@ -10,10 +10,10 @@ public class PostPageModel
 {
     public int Id { get; set; }
     /// <summary>
-    /// The range check is done as decimal on an int property, so any value from 0 to 5 inclusive
+    /// The range check is done as int on the int property, so any value from 0 to 5 inclusive
     /// passes.
     /// </summary>
-    [Range(typeof(decimal), "0", "5",
+    [Range(0, 5,
     ErrorMessage = "{0} لطفا   {1} and {2}.")]
     public int Number { get; set; }
     public string NotFoundText { get; set; }

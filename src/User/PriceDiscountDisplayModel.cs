@@ -1,4 +1,3 @@
-using Models.Tools;
 
 namespace Models.User
 {

@@ -1,4 +1,3 @@
-using Models.UserSection;
 
 namespace Models.User
 {

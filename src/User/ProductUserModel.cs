@@ -1,5 +1,3 @@
-using Models.Tools;
-using Models.UserSection;
 
 namespace Models.User
 {
