@@ -32,7 +32,7 @@ namespace Models
         public string TitleShort { get; set; }
         public string Logo { get; set; }
 
-        [RegularExpression("^([\\w\\.\\-]+)@([\\w\\-]+)((\\.(\\w){2,3})+)$", ErrorMessage = "پست الکترونیک معتبر نیست")]
+        [RegularExpression("^([\\w\\.\\-]+)@([\\w\\-]+)((\\.(\\w){2,})+)$", ErrorMessage = "پست الکترونیک معتبر نیست")]
         public string Mail { get; set; }
 
         /// <summary>

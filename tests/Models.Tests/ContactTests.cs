@@ -78,8 +78,10 @@ public class ContactTests
         party.NationalCode = "0012345678";
         party.NationalID = "1012345678";
         Check.Passes(party);
-        party.PostalCode = "12345-67890";
         party.Mail = "sales@company.info";
+        Check.Passes(party);
+        party.PostalCode = "12345-67890";
+        party.Mail = "sales@company.c";
         party.Mobile = "02112345678";
         party.Phone = "2112345678";
         party.NationalCode = "001234567";
